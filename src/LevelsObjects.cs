@@ -17,6 +17,10 @@ public class LevelsObjects : UnityEngine.MonoBehaviour {
 
     public UnityEngine.GUITexture arkalik;
 
+    private void Start() {
+        test = (UnityEngine.GUILayer)UnityEngine.Object.FindObjectOfType(typeof(UnityEngine.GUILayer));
+    }
+
     private void Update() {
         if (!UnityEngine.Input.GetButtonDown("Fire1")) {
             return;

@@ -1,0 +1,5 @@
+public class GameConstant {
+    public static int levelCount;
+
+    public static int bolum;
+}
