@@ -11,14 +11,14 @@ public class LevelsObjects : UnityEngine.MonoBehaviour {
 
     public UnityEngine.GUITexture backButton;
 
-    private UnityEngine.GUILayer test;
+    private UnityEngine.GUILayer guiLayer;
 
     public UnityEngine.GUIText toplamScore;
 
     public UnityEngine.GUITexture arkalik;
 
     private void Start() {
-        test = (UnityEngine.GUILayer)UnityEngine.Object.FindObjectOfType(typeof(UnityEngine.GUILayer));
+        guiLayer = (UnityEngine.GUILayer)UnityEngine.Object.FindObjectOfType(typeof(UnityEngine.GUILayer));
     }
 
     private void Update() {
@@ -26,7 +26,7 @@ public class LevelsObjects : UnityEngine.MonoBehaviour {
             return;
         }
 
-        UnityEngine.GUIElement hit = test.HitTest(UnityEngine.Input.mousePosition);
+        UnityEngine.GUIElement hit = guiLayer.HitTest(UnityEngine.Input.mousePosition);
         if (hit == null) {
             return;
         }

@@ -9,7 +9,7 @@ public class MenuObjects : UnityEngine.MonoBehaviour {
 
     public UnityEngine.GUITexture title;
 
-    private UnityEngine.GUILayer test;
+    private UnityEngine.GUILayer guiLayer;
 
     public UnityEngine.GameObject puanlar;
 
