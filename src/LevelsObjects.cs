@@ -56,7 +56,4 @@ public class LevelsObjects : UnityEngine.MonoBehaviour {
         UnityEngine.Object.DontDestroyOnLoad(sound.gameObject);
         UnityEngine.Object.Destroy(sound.gameObject, 2f);
     }
-
-    public LevelsObjects() {
-    }
 }

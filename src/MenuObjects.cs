@@ -14,7 +14,4 @@ public class MenuObjects : UnityEngine.MonoBehaviour {
     public UnityEngine.GameObject puanlar;
 
     public UnityEngine.GameObject reklamlar;
-
-    public MenuObjects() {
-    }
 }
